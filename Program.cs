@@ -1,4 +1,4 @@
-// Plays Unity's part: Awake, Start, then Update and counter () each round.
+// Plays Unity's part: Awake, Start, then Update and counter ().
 using System.Reflection;
 using System.Threading;
 using UnityEngine;

@@ -104,6 +104,7 @@ public class AdsController : MonoBehaviour
 			id = adMobInterstitialID;
 		}
 
+		interstitial?.Destroy ();
 		interstitial = new InterstitialAd (id);
 		AdRequest request = new AdRequest.Builder ().Build ();
 		interstitial.LoadAd (request);

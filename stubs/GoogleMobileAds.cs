@@ -41,6 +41,10 @@ namespace GoogleMobileAds.Api
 			return loaded;
 		}
 
+		public void Destroy ()
+		{
+		}
+
 		public void Show ()
 		{
 			loaded = false;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and Unity Ads: only what the scripts call.
+// Stand-in for the Unity engine and Unity Ads.
 using System;
 using System.Collections.Generic;
 
