@@ -11,7 +11,7 @@ public class AdsController : MonoBehaviour
 	private InterstitialAd interstitial;
 
 	int count;
-	int cnt;
+	int shows;
 
 	void Awake ()
 	{
@@ -65,10 +65,10 @@ public class AdsController : MonoBehaviour
 		}
 
 		lastad = t;
-		cnt++;
-		// cnt counts only calls past the NoAds check, so every fourth of those goes to a rewarded
+		shows++;
+		// shows counts only calls past the NoAds check, so every fourth of those goes to a rewarded
 		// video; it also advances when the interstitial isn't loaded.
-		if (cnt % 4 == 0) {
+		if (shows % 4 == 0) {
 			UnityAds.instance.ShowRewardedAd ();
 		}
 		else{
